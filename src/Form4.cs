@@ -16,7 +16,6 @@ namespace EvreBex._0
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            
             Application.OpenForms["Form12"].Show();
             this.Close();
         }

@@ -18,7 +18,7 @@ namespace EvreBex.Tests
 
         static void Click(Form form, string name)
         {
-            ((Button)form.Controls[name]).PerformClick();
+            ((Button)Find(form, name)).PerformClick();
         }
 
         static void AssertCell(Form form, int n, string text)
@@ -173,8 +173,8 @@ namespace EvreBex.Tests
                 Assert.False(Find(form, "label3").Visible);
                 Assert.False(Find(form, "label4").Visible);
                 Assert.Equal("Nombre de coup = 0", Find(form, "labelcoup").Text);
-                Pump(1300);
                 Assert.Equal("Temps = 0 seconde", label2.Text);
+                AssertClockStopped(form);
 
                 Click(form, "b6");
                 Assert.Equal("Nombre de coup = 1", Find(form, "labelcoup").Text);
