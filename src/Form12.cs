@@ -43,8 +43,7 @@ namespace EvreBex._0
         /// </summary>
         private void button1_Click_1(object sender, EventArgs e)
         {
-            Form4 a = new Form4();
-            a.Show();
+            new Form4().Show();
             this.Hide();
         }
 
