@@ -34,7 +34,7 @@ namespace EvreBex._0
         private void timer1_Tick(object sender, EventArgs e)
         {
             chrono++;
-            label2.Text = "Temps = " + chrono.ToString() + " seconde";
+            label2.Text = "Temps = " + chrono + " seconde";
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace EvreBex._0
         private void timer1_Tick_1(object sender, EventArgs e)
         {
             chrono++;
-            label2.Text = "Temps = " + chrono.ToString() + " seconde";
+            label2.Text = "Temps = " + chrono + " seconde";
         }
 
         /// <summary>
